@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infragistics.Shared;
 namespace MelleZa
 {
 	public class frmAccounts : System.Windows.Forms.Form
