@@ -82,6 +82,8 @@ namespace MelleZa
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this.ultraToolbarsManager1 = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._frmCashier_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._frmCashier_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
@@ -120,6 +122,11 @@ namespace MelleZa
             this.lblReference = new Infragistics.Win.Misc.UltraLabel();
             this.lblPaymentType = new Infragistics.Win.Misc.UltraLabel();
             this.cmbPaymentTypes = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.lblAmountDue = new Infragistics.Win.Misc.UltraLabel();
+            this.txtAmountDue = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.grdPaymentDetails = new System.Windows.Forms.DataGridView();
+            this.bsPaymentDetails = new System.Windows.Forms.BindingSource(this.components);
+            this.printReceipt = new System.Drawing.Printing.PrintDocument();
             ((System.ComponentModel.ISupportInitialize)(this.ultraToolbarsManager1)).BeginInit();
             this.frmCashier_Fill_Panel.ClientArea.SuspendLayout();
             this.frmCashier_Fill_Panel.SuspendLayout();
@@ -141,6 +148,9 @@ namespace MelleZa
             ((System.ComponentModel.ISupportInitialize)(this.txtDebtor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReference)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbPaymentTypes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmountDue)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdPaymentDetails)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsPaymentDetails)).BeginInit();
             this.SuspendLayout();
             // 
             // ultraToolbarsManager1
@@ -280,6 +290,7 @@ namespace MelleZa
             // 
             // ultraPanel2.ClientArea
             // 
+            this.ultraPanel2.ClientArea.Controls.Add(this.grdPaymentDetails);
             this.ultraPanel2.ClientArea.Controls.Add(this.navPaymentDetails);
             this.ultraPanel2.ClientArea.Controls.Add(this.ultraCheckEditor1);
             this.ultraPanel2.ClientArea.Controls.Add(this.txtAmountReceived);
@@ -298,6 +309,7 @@ namespace MelleZa
             // navPaymentDetails
             // 
             this.navPaymentDetails.AddNewItem = this.btnAddPaymentMethod;
+            this.navPaymentDetails.BindingSource = this.bsPaymentDetails;
             this.navPaymentDetails.CountItem = null;
             this.navPaymentDetails.DeleteItem = this.btnRemovePaymentMethod;
             this.navPaymentDetails.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -349,6 +361,23 @@ namespace MelleZa
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // grdPaymentDetails
+            // 
+            this.grdPaymentDetails.AllowUserToAddRows = false;
+            this.grdPaymentDetails.AllowUserToDeleteRows = false;
+            this.grdPaymentDetails.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.grdPaymentDetails.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdPaymentDetails.DataSource = this.bsPaymentDetails;
+            this.grdPaymentDetails.Location = new System.Drawing.Point(0, 48);
+            this.grdPaymentDetails.Name = "grdPaymentDetails";
+            this.grdPaymentDetails.Size = new System.Drawing.Size(525, 200);
+            this.grdPaymentDetails.TabIndex = 20;
+            // 
+            // bsPaymentDetails
+            // 
+            this.bsPaymentDetails.DataSource = typeof(MelleZa.PaymentLine);
+            this.bsPaymentDetails.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.bsPaymentDetails_AddingNew);
             // 
             // ultraCheckEditor1
             // 
@@ -482,6 +511,8 @@ namespace MelleZa
             // 
             // ultraPanel1.ClientArea
             // 
+            this.ultraPanel1.ClientArea.Controls.Add(this.txtAmountDue);
+            this.ultraPanel1.ClientArea.Controls.Add(this.lblAmountDue);
             this.ultraPanel1.ClientArea.Controls.Add(this.ultraTextEditor1);
             this.ultraPanel1.ClientArea.Controls.Add(this.ultraLabel4);
             this.ultraPanel1.ClientArea.Controls.Add(this.txtCashier);
@@ -690,6 +721,30 @@ namespace MelleZa
             this.cmbPaymentTypes.Size = new System.Drawing.Size(245, 28);
             this.cmbPaymentTypes.TabIndex = 11;
             // 
+            // lblAmountDue
+            // 
+            appearance4.FontData.SizeInPoints = 12F;
+            this.lblAmountDue.Appearance = appearance4;
+            this.lblAmountDue.Location = new System.Drawing.Point(6, 260);
+            this.lblAmountDue.Name = "lblAmountDue";
+            this.lblAmountDue.Size = new System.Drawing.Size(206, 22);
+            this.lblAmountDue.TabIndex = 27;
+            this.lblAmountDue.Text = "Amount Due";
+            // 
+            // txtAmountDue
+            // 
+            appearance5.FontData.SizeInPoints = 12F;
+            this.txtAmountDue.Appearance = appearance5;
+            this.txtAmountDue.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtAmountDue.Location = new System.Drawing.Point(8, 288);
+            this.txtAmountDue.Name = "txtAmountDue";
+            this.txtAmountDue.Size = new System.Drawing.Size(245, 28);
+            this.txtAmountDue.TabIndex = 28;
+            // 
+            // printReceipt
+            // 
+            this.printReceipt.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printReceipt_PrintPage);
+            // 
             // frmCashier
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -726,6 +781,9 @@ namespace MelleZa
             ((System.ComponentModel.ISupportInitialize)(this.txtDebtor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReference)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbPaymentTypes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAmountDue)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdPaymentDetails)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsPaymentDetails)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -770,5 +828,10 @@ namespace MelleZa
         private Infragistics.Win.Misc.UltraLabel lblReference;
         private Infragistics.Win.Misc.UltraLabel lblPaymentType;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cmbPaymentTypes;
+        private Infragistics.Win.Misc.UltraLabel lblAmountDue;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAmountDue;
+        private System.Windows.Forms.DataGridView grdPaymentDetails;
+        private System.Windows.Forms.BindingSource bsPaymentDetails;
+        private System.Drawing.Printing.PrintDocument printReceipt;
     }
 }
