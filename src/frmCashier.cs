@@ -89,7 +89,6 @@ namespace MelleZa
 
         private void Pay()
         {
-            bsPaymentDetails.EndEdit();
             List<PaymentLine> lines = bsPaymentDetails.Cast<PaymentLine>().ToList();
             List<decimal?> amounts = lines.Select(l => Amount(l.Amount)).ToList();
             decimal? due = Amount(txtAmountDue.Text);
