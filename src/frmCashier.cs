@@ -94,6 +94,7 @@ namespace MelleZa
             decimal? due = Amount(txtAmountDue.Text);
             string refusal =
                 txtShiftId.Text == "" ? "No shift is open." :
+                txtPaymentId.Text != "" && !shiftPayments.Last().Void ? "Payment " + txtPaymentId.Text + " is recorded already." :
                 cmbPaymentTypes.SelectedIndex < 0 ? "Choose the payment type." :
                 txtDebtor.Text.Trim() == "" ? "Enter the debtor." :
                 due == null ? "The amount due is not a number." :

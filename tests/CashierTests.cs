@@ -149,6 +149,9 @@ namespace BackOffice.Tests
             Click("Open Shift");
             EnterPayment("A. Debtor", "120");
             Click("Pay");
+            Assert.Equal(new[] { "Payment 1 is recorded already." }, Click("Pay"));
+            Click("Clear");
+            EnterPayment("A. Debtor", "120");
             Click("Pay");
 
             Assert.Empty(Click("Void Payment"));
