@@ -97,7 +97,7 @@ namespace MelleZa
             this.cmbPaymentMethods = new System.Windows.Forms.ToolStripComboBox();
             this.bindingNavigatorSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.ultraCheckEditor1 = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.chkKeepChange = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.txtAmountReceived = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.txtCreditBalance = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.txtPaymentChange = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -106,7 +106,7 @@ namespace MelleZa
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
-            this.ultraTextEditor1 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.txtCollectedBy = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.txtCashier = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.lblUser = new Infragistics.Win.Misc.UltraLabel();
@@ -134,13 +134,13 @@ namespace MelleZa
             this.ultraPanel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.navPaymentDetails)).BeginInit();
             this.navPaymentDetails.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ultraCheckEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKeepChange)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAmountReceived)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCreditBalance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentChange)).BeginInit();
             this.ultraPanel1.ClientArea.SuspendLayout();
             this.ultraPanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCollectedBy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCashier)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentId)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtShiftId)).BeginInit();
@@ -292,7 +292,7 @@ namespace MelleZa
             // 
             this.ultraPanel2.ClientArea.Controls.Add(this.grdPaymentDetails);
             this.ultraPanel2.ClientArea.Controls.Add(this.navPaymentDetails);
-            this.ultraPanel2.ClientArea.Controls.Add(this.ultraCheckEditor1);
+            this.ultraPanel2.ClientArea.Controls.Add(this.chkKeepChange);
             this.ultraPanel2.ClientArea.Controls.Add(this.txtAmountReceived);
             this.ultraPanel2.ClientArea.Controls.Add(this.txtCreditBalance);
             this.ultraPanel2.ClientArea.Controls.Add(this.txtPaymentChange);
@@ -379,20 +379,20 @@ namespace MelleZa
             this.bsPaymentDetails.DataSource = typeof(MelleZa.PaymentLine);
             this.bsPaymentDetails.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.bsPaymentDetails_AddingNew);
             // 
-            // ultraCheckEditor1
+            // chkKeepChange
             // 
-            this.ultraCheckEditor1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkKeepChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance33.FontData.SizeInPoints = 10F;
             appearance33.TextHAlignAsString = "Right";
             appearance33.TextVAlignAsString = "Middle";
-            this.ultraCheckEditor1.Appearance = appearance33;
-            this.ultraCheckEditor1.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.ultraCheckEditor1.Location = new System.Drawing.Point(252, 338);
-            this.ultraCheckEditor1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 3);
-            this.ultraCheckEditor1.Name = "ultraCheckEditor1";
-            this.ultraCheckEditor1.Size = new System.Drawing.Size(264, 23);
-            this.ultraCheckEditor1.TabIndex = 18;
-            this.ultraCheckEditor1.Text = "Keep Change and Issue Credit Note";
+            this.chkKeepChange.Appearance = appearance33;
+            this.chkKeepChange.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkKeepChange.Location = new System.Drawing.Point(252, 338);
+            this.chkKeepChange.Margin = new System.Windows.Forms.Padding(3, 1, 3, 3);
+            this.chkKeepChange.Name = "chkKeepChange";
+            this.chkKeepChange.Size = new System.Drawing.Size(264, 23);
+            this.chkKeepChange.TabIndex = 18;
+            this.chkKeepChange.Text = "Keep Change and Issue Credit Note";
             // 
             // txtAmountReceived
             // 
@@ -513,7 +513,7 @@ namespace MelleZa
             // 
             this.ultraPanel1.ClientArea.Controls.Add(this.txtAmountDue);
             this.ultraPanel1.ClientArea.Controls.Add(this.lblAmountDue);
-            this.ultraPanel1.ClientArea.Controls.Add(this.ultraTextEditor1);
+            this.ultraPanel1.ClientArea.Controls.Add(this.txtCollectedBy);
             this.ultraPanel1.ClientArea.Controls.Add(this.ultraLabel4);
             this.ultraPanel1.ClientArea.Controls.Add(this.txtCashier);
             this.ultraPanel1.ClientArea.Controls.Add(this.lblUser);
@@ -535,16 +535,16 @@ namespace MelleZa
             this.ultraPanel1.Size = new System.Drawing.Size(542, 519);
             this.ultraPanel1.TabIndex = 0;
             // 
-            // ultraTextEditor1
+            // txtCollectedBy
             // 
             appearance41.FontData.SizeInPoints = 12F;
-            this.ultraTextEditor1.Appearance = appearance41;
-            this.ultraTextEditor1.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.ultraTextEditor1.Location = new System.Drawing.Point(288, 180);
-            this.ultraTextEditor1.Multiline = true;
-            this.ultraTextEditor1.Name = "ultraTextEditor1";
-            this.ultraTextEditor1.Size = new System.Drawing.Size(245, 44);
-            this.ultraTextEditor1.TabIndex = 26;
+            this.txtCollectedBy.Appearance = appearance41;
+            this.txtCollectedBy.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.txtCollectedBy.Location = new System.Drawing.Point(288, 180);
+            this.txtCollectedBy.Multiline = true;
+            this.txtCollectedBy.Name = "txtCollectedBy";
+            this.txtCollectedBy.Size = new System.Drawing.Size(245, 44);
+            this.txtCollectedBy.TabIndex = 26;
             // 
             // ultraLabel4
             // 
@@ -766,14 +766,14 @@ namespace MelleZa
             ((System.ComponentModel.ISupportInitialize)(this.navPaymentDetails)).EndInit();
             this.navPaymentDetails.ResumeLayout(false);
             this.navPaymentDetails.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ultraCheckEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkKeepChange)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAmountReceived)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCreditBalance)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentChange)).EndInit();
             this.ultraPanel1.ClientArea.ResumeLayout(false);
             this.ultraPanel1.ClientArea.PerformLayout();
             this.ultraPanel1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCollectedBy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCashier)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentId)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtShiftId)).EndInit();
@@ -804,7 +804,7 @@ namespace MelleZa
         private System.Windows.Forms.ToolStripComboBox cmbPaymentMethods;
         private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ultraCheckEditor1;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chkKeepChange;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtAmountReceived;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCreditBalance;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtPaymentChange;
@@ -812,7 +812,7 @@ namespace MelleZa
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor1;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCollectedBy;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCashier;
         private Infragistics.Win.Misc.UltraLabel lblUser;

@@ -117,11 +117,11 @@ namespace MelleZa
                 PaymentType = cmbPaymentTypes.Text,
                 Debtor = txtDebtor.Text,
                 Reference = txtReference.Text,
-                CollectedBy = ultraTextEditor1.Text,
+                CollectedBy = txtCollectedBy.Text,
                 Lines = lines.Select((l, i) => l.Method + ": " + amounts[i].Value.ToString("0.00")).ToList(),
                 Received = received,
-                Change = ultraCheckEditor1.Checked ? 0 : excess,
-                CreditNote = ultraCheckEditor1.Checked ? excess : 0
+                Change = chkKeepChange.Checked ? 0 : excess,
+                CreditNote = chkKeepChange.Checked ? excess : 0
             };
             shiftPayments.Add(payment);
             txtPaymentId.Text = payment.Id.ToString();
@@ -135,9 +135,9 @@ namespace MelleZa
         private void ClearPayment()
         {
             cmbPaymentTypes.SelectedIndex = -1;
-            txtDebtor.Text = txtReference.Text = ultraTextEditor1.Text = txtAmountDue.Text = txtPaymentId.Text = "";
+            txtDebtor.Text = txtReference.Text = txtCollectedBy.Text = txtAmountDue.Text = txtPaymentId.Text = "";
             bsPaymentDetails.Clear();
-            ultraCheckEditor1.Checked = false;
+            chkKeepChange.Checked = false;
             txtAmountReceived.Text = txtPaymentChange.Text = txtCreditBalance.Text = "0.00";
         }
 

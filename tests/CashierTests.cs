@@ -118,7 +118,7 @@ namespace BackOffice.Tests
         {
             Click("Open Shift");
             EnterPayment("A. Debtor", "120");
-            ((CheckBox)Field("ultraCheckEditor1")).Checked = true;
+            ((CheckBox)Field("chkKeepChange")).Checked = true;
 
             Click("Pay");
 
